@@ -99,7 +99,7 @@ namespace VSDBM.Stubs
             var r = request.eLinkRequest;
             var result = new eLinkResult();
             var from = Db(r.dbfrom);
-            if (from == null || !string.IsNullOrEmpty(r.db) && Db(r.db) == null)
+            if (from == null || Db(r.db) == null)
                 result.ERROR = UnknownDb(from == null ? r.dbfrom : r.db);
             else if (Find(from, r.id ?? new string[0]) is var records && records.Length == 0)
                 result.ERROR = NoIds;
@@ -107,13 +107,11 @@ namespace VSDBM.Stubs
                 result.LinkSet = new[] { new LinkSetType {
                     DbFrom = r.dbfrom,
                     IdList = records.Select(Id).ToArray(),
-                    LinkSetDb = records.SelectMany(x => x.Elements("Link"))
-                        .Where(l => string.IsNullOrEmpty(r.db) || (string)l.Attribute("Db") == r.db)
-                        .GroupBy(l => (string)l.Attribute("Db"))
-                        .Select(g => new LinkSetDbType {
-                            DbTo = g.Key,
-                            LinkName = r.dbfrom + "_" + g.Key,
-                            Link = g.Select(l => l.Value).Distinct().Select(id => new LinkType { Id = id }).ToArray() }).ToArray() } };
+                    LinkSetDb = new[] { new LinkSetDbType {
+                        DbTo = r.db,
+                        LinkName = r.dbfrom + "_" + r.db,
+                        Link = records.SelectMany(x => x.Elements("Link")).Where(l => (string)l.Attribute("Db") == r.db)
+                            .Select(l => l.Value).Distinct().Select(id => new LinkType { Id = id }).ToArray() } } } };
             return new run_eLinkResponse(result);
         }
 
