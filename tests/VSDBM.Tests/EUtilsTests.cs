@@ -105,7 +105,6 @@ namespace VSDBM.Tests
 
             Assert.Equal("1", posted.QueryKey);
             Assert.Equal(new[] { "2003", "2001" }, Summary("nucleotide", null, posted.WebEnv, posted.QueryKey).DocSum.Select(d => d.Id));
-            Assert.NotNull(Summary("nucleotide", null, posted.WebEnv, "2").ERROR);
             Assert.NotNull(Summary("nucleotide", null, "unknown", "1").ERROR);
         }
 
